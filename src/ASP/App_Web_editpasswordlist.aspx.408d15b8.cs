@@ -11,11 +11,14 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.Routing;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.PersistenceFramework;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class passwords_shared_editpasswordlist_aspx : global::passwords_shared_editpasswordlist {
+
+        public passwords_shared_editpasswordlist_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/editpasswordlist.aspx";
+        }
 
         [DebuggerNonUserCode()]
         private Telerik.Web.UI.RadPageView __BuildControlCustomizeFieldsPage() {
@@ -850,6 +853,407 @@ namespace ASP {
             // The fully populated page view is returned to the caller, which adds it to its own
             // parent; until then it is not yet part of the page's control tree.
             return @__ctrl;
+        }
+
+        // The steps every named builder shares with __BuildControlCustomizeFieldsPage: the caller
+        // assigns the page member, then the skin is applied before the ID is set.
+        private T __Init<T>(T @__ctrl, string id) where T : Control {
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = id;
+            return @__ctrl;
+        }
+
+        private RadComboBox __Combo(RadComboBox @__ctrl, string id, params string[] items) {
+            this.__Init(@__ctrl, id);
+            foreach (string item in items) {
+                @__ctrl.Items.Add(new RadComboBoxItem(item, item));
+            }
+            return @__ctrl;
+        }
+
+        // A settings block: a div holding its captions (strings) and its controls, in order.
+        private HtmlGenericControl __Settings(HtmlGenericControl @__ctrl, string id, params object[] children) {
+            IParserAccessor @__parser = this.__Init(@__ctrl, id);
+            foreach (object child in children) {
+                @__parser.AddParsedSubObject(child as Control ?? new LiteralControl((string)child));
+            }
+            return @__ctrl;
+        }
+
+        private LiteralControl __BuildControl__control395() => new LiteralControl("<p>");
+        private Image __BuildControlHintImage() {
+            Image @__ctrl = this.__Init(this.HintImage = new Image(), "HintImage");
+            @__ctrl.ImageUrl = "~/images/hint.png";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control396() => new LiteralControl(" Choose the fields this password list shows, which of them are required and which columns the list hides.</p><table><tr><th>Field</th><th>Shown</th><th>Required</th><th>Hide Column</th></tr><tr><td>Title</td><td>");
+        private CheckBox __BuildControlTitleCheckBox() => this.__Init(this.TitleCheckBox = new CheckBox(), "TitleCheckBox");
+        private LiteralControl __BuildControl__control397() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlTitleRequiredCheckBox() => this.__Init(this.TitleRequiredCheckBox = new CheckBox(), "TitleRequiredCheckBox");
+        private LiteralControl __BuildControl__control398() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlTitleHideColumnCheckBox() => this.__Init(this.TitleHideColumnCheckBox = new CheckBox(), "TitleHideColumnCheckBox");
+        private LiteralControl __BuildControl__control399() => new LiteralControl("</td></tr><tr><td>User Name</td><td>");
+        private CheckBox __BuildControlUserNameCheckBox() => this.__Init(this.UserNameCheckBox = new CheckBox(), "UserNameCheckBox");
+        private LiteralControl __BuildControl__control400() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlUserNameRequiredCheckBox() => this.__Init(this.UserNameRequiredCheckBox = new CheckBox(), "UserNameRequiredCheckBox");
+        private LiteralControl __BuildControl__control401() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlUserNameHideColumnCheckBox() => this.__Init(this.UserNameHideColumnCheckBox = new CheckBox(), "UserNameHideColumnCheckBox");
+        private LiteralControl __BuildControl__control402() => new LiteralControl("</td></tr><tr><td>Description</td><td>");
+        private CheckBox __BuildControlDescriptionCheckBox() => this.__Init(this.DescriptionCheckBox = new CheckBox(), "DescriptionCheckBox");
+        private LiteralControl __BuildControl__control403() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlDescriptionRequiredCheckBox() => this.__Init(this.DescriptionRequiredCheckBox = new CheckBox(), "DescriptionRequiredCheckBox");
+        private LiteralControl __BuildControl__control404() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlDescriptionHideColumnCheckBox() => this.__Init(this.DescriptionHideColumnCheckBox = new CheckBox(), "DescriptionHideColumnCheckBox");
+        private LiteralControl __BuildControl__control405() => new LiteralControl("</td></tr><tr><td>Account Type</td><td>");
+        private CheckBox __BuildControlAccountTypeCheckBox() => this.__Init(this.AccountTypeCheckBox = new CheckBox(), "AccountTypeCheckBox");
+        private LiteralControl __BuildControl__control406() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlAccountTypeRequiredCheckBox() => this.__Init(this.AccountTypeRequiredCheckBox = new CheckBox(), "AccountTypeRequiredCheckBox");
+        private LiteralControl __BuildControl__control407() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlAccountTypeHideColumnCheckBox() => this.__Init(this.AccountTypeHideColumnCheckBox = new CheckBox(), "AccountTypeHideColumnCheckBox");
+        private LiteralControl __BuildControl__control408() => new LiteralControl("</td></tr><tr><td>URL</td><td>");
+        private CheckBox __BuildControlURLCheckBox() => this.__Init(this.URLCheckBox = new CheckBox(), "URLCheckBox");
+        private LiteralControl __BuildControl__control409() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlURLRequiredCheckBox() => this.__Init(this.URLRequiredCheckBox = new CheckBox(), "URLRequiredCheckBox");
+        private LiteralControl __BuildControl__control410() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlURLHideColumnCheckBox() => this.__Init(this.URLHideColumnCheckBox = new CheckBox(), "URLHideColumnCheckBox");
+        private LiteralControl __BuildControl__control411() => new LiteralControl("</td></tr><tr><td>Password</td><td>");
+        private CheckBox __BuildControlPasswordCheckBox() => this.__Init(this.PasswordCheckBox = new CheckBox(), "PasswordCheckBox");
+        private LiteralControl __BuildControl__control412() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlPasswordRequiredCheckBox() => this.__Init(this.PasswordRequiredCheckBox = new CheckBox(), "PasswordRequiredCheckBox");
+        private LiteralControl __BuildControl__control413() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlPasswordHideColumnCheckBox() => this.__Init(this.PasswordHideColumnCheckBox = new CheckBox(), "PasswordHideColumnCheckBox");
+        private LiteralControl __BuildControl__control414() => new LiteralControl("</td></tr><tr><td>Password Strength</td><td>");
+        private CheckBox __BuildControlPasswordStrengthCheckBox() => this.__Init(this.PasswordStrengthCheckBox = new CheckBox(), "PasswordStrengthCheckBox");
+        private LiteralControl __BuildControl__control415() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlPasswordStrengthRequiredCheckBox() => this.__Init(this.PasswordStrengthRequiredCheckBox = new CheckBox(), "PasswordStrengthRequiredCheckBox");
+        private LiteralControl __BuildControl__control416() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlPasswordStrengthHideColumnCheckBox() => this.__Init(this.PasswordStrengthHideColumnCheckBox = new CheckBox(), "PasswordStrengthHideColumnCheckBox");
+        private LiteralControl __BuildControl__control417() => new LiteralControl("</td></tr><tr><td>Expiry Date</td><td>");
+        private CheckBox __BuildControlExpiryDateCheckBox() => this.__Init(this.ExpiryDateCheckBox = new CheckBox(), "ExpiryDateCheckBox");
+        private LiteralControl __BuildControl__control418() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlExpiryDateRequiredCheckBox() => this.__Init(this.ExpiryDateRequiredCheckBox = new CheckBox(), "ExpiryDateRequiredCheckBox");
+        private LiteralControl __BuildControl__control419() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlExpiryDateHideColumnCheckBox() => this.__Init(this.ExpiryDateHideColumnCheckBox = new CheckBox(), "ExpiryDateHideColumnCheckBox");
+        private LiteralControl __BuildControl__control420() => new LiteralControl("</td></tr><tr><td>Notes</td><td>");
+        private CheckBox __BuildControlNotesCheckBox() => this.__Init(this.NotesCheckBox = new CheckBox(), "NotesCheckBox");
+        private LiteralControl __BuildControl__control421() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlNotesRequiredCheckBox() => this.__Init(this.NotesRequiredCheckBox = new CheckBox(), "NotesRequiredCheckBox");
+        private LiteralControl __BuildControl__control422() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlNotesHideColumnCheckBox() => this.__Init(this.NotesHideColumnCheckBox = new CheckBox(), "NotesHideColumnCheckBox");
+        private LiteralControl __BuildControl__control423() => new LiteralControl("</td></tr></table><h3>");
+        private Image __BuildControlImage17() {
+            Image @__ctrl = this.__Init(this.Image17 = new Image(), "Image17");
+            @__ctrl.ImageUrl = "~/images/customfields.png";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control424() => new LiteralControl(" Custom Fields</h3><table><tr><th>Enabled</th><th>Label</th><th>Name</th><th>Required</th><th>Encrypt</th><th>Hide Column</th><th>Type</th><th>Settings</th></tr><tr><td>");
+        private CheckBox __BuildControlGenericField1CheckBox() => this.__Init(this.GenericField1CheckBox = new CheckBox(), "GenericField1CheckBox");
+        private LiteralControl __BuildControl__control425() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField1Label() {
+            Label @__ctrl = this.__Init(this.GenericField1Label = new Label(), "GenericField1Label");
+            @__ctrl.Text = "Generic Field 1";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control426() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField1Textbox() => this.__Init(this.GenericField1Textbox = new TextBox(), "GenericField1Textbox");
+        private LiteralControl __BuildControl__control427() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField1RequiredCheckBox() => this.__Init(this.GenericField1RequiredCheckBox = new CheckBox(), "GenericField1RequiredCheckBox");
+        private LiteralControl __BuildControl__control428() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField1EncryptCheckBox() => this.__Init(this.GenericField1EncryptCheckBox = new CheckBox(), "GenericField1EncryptCheckBox");
+        private LiteralControl __BuildControl__control429() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField1HideColumnCheckBox() => this.__Init(this.GenericField1HideColumnCheckBox = new CheckBox(), "GenericField1HideColumnCheckBox");
+        private LiteralControl __BuildControl__control430() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField1FieldType() => this.__Combo(this.GenField1FieldType = new RadComboBox(), "GenField1FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control439() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField1PasswordStrengthPolicy() => this.__Combo(this.GenField1PasswordStrengthPolicy = new RadComboBox(), "GenField1PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField1PasswordGenerator() => this.__Combo(this.GenField1PasswordGenerator = new RadComboBox(), "GenField1PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField1Settings() => this.__Settings(this.PasswordField1Settings = new HtmlGenericControl("div"), "PasswordField1Settings",
+            "Strength Policy: ", this.__BuildControlGenField1PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField1PasswordGenerator());
+        private LiteralControl __BuildControl__control449() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField1Values() => this.__Init(this.SelectField1Values = new TextBox(), "SelectField1Values");
+        private HtmlGenericControl __BuildControlSelectField1Settings() => this.__Settings(this.SelectField1Settings = new HtmlGenericControl("div"), "SelectField1Settings", "Select Values: ", this.__BuildControlSelectField1Values());
+        private LiteralControl __BuildControl__control452() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField1Values() => this.__Init(this.RadioField1Values = new TextBox(), "RadioField1Values");
+        private HtmlGenericControl __BuildControlRadioField1Settings() => this.__Settings(this.RadioField1Settings = new HtmlGenericControl("div"), "RadioField1Settings", "Radio Values: ", this.__BuildControlRadioField1Values());
+        private LiteralControl __BuildControl__control455() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField2CheckBox() => this.__Init(this.GenericField2CheckBox = new CheckBox(), "GenericField2CheckBox");
+        private LiteralControl __BuildControl__control456() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField2Label() {
+            Label @__ctrl = this.__Init(this.GenericField2Label = new Label(), "GenericField2Label");
+            @__ctrl.Text = "Generic Field 2";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control457() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField2Textbox() => this.__Init(this.GenericField2Textbox = new TextBox(), "GenericField2Textbox");
+        private LiteralControl __BuildControl__control458() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField2RequiredCheckBox() => this.__Init(this.GenericField2RequiredCheckBox = new CheckBox(), "GenericField2RequiredCheckBox");
+        private LiteralControl __BuildControl__control459() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField2EncryptCheckBox() => this.__Init(this.GenericField2EncryptCheckBox = new CheckBox(), "GenericField2EncryptCheckBox");
+        private LiteralControl __BuildControl__control460() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField2HideColumnCheckBox() => this.__Init(this.GenericField2HideColumnCheckBox = new CheckBox(), "GenericField2HideColumnCheckBox");
+        private LiteralControl __BuildControl__control461() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField2FieldType() => this.__Combo(this.GenField2FieldType = new RadComboBox(), "GenField2FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control470() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField2PasswordStrengthPolicy() => this.__Combo(this.GenField2PasswordStrengthPolicy = new RadComboBox(), "GenField2PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField2PasswordGenerator() => this.__Combo(this.GenField2PasswordGenerator = new RadComboBox(), "GenField2PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField2Settings() => this.__Settings(this.PasswordField2Settings = new HtmlGenericControl("div"), "PasswordField2Settings",
+            "Strength Policy: ", this.__BuildControlGenField2PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField2PasswordGenerator());
+        private LiteralControl __BuildControl__control480() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField2Values() => this.__Init(this.SelectField2Values = new TextBox(), "SelectField2Values");
+        private HtmlGenericControl __BuildControlSelectField2Settings() => this.__Settings(this.SelectField2Settings = new HtmlGenericControl("div"), "SelectField2Settings", "Select Values: ", this.__BuildControlSelectField2Values());
+        private LiteralControl __BuildControl__control483() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField2Values() => this.__Init(this.RadioField2Values = new TextBox(), "RadioField2Values");
+        private HtmlGenericControl __BuildControlRadioField2Settings() => this.__Settings(this.RadioField2Settings = new HtmlGenericControl("div"), "RadioField2Settings", "Radio Values: ", this.__BuildControlRadioField2Values());
+        private LiteralControl __BuildControl__control486() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField3CheckBox() => this.__Init(this.GenericField3CheckBox = new CheckBox(), "GenericField3CheckBox");
+        private LiteralControl __BuildControl__control487() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField3Label() {
+            Label @__ctrl = this.__Init(this.GenericField3Label = new Label(), "GenericField3Label");
+            @__ctrl.Text = "Generic Field 3";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control488() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField3Textbox() => this.__Init(this.GenericField3Textbox = new TextBox(), "GenericField3Textbox");
+        private LiteralControl __BuildControl__control489() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField3RequiredCheckBox() => this.__Init(this.GenericField3RequiredCheckBox = new CheckBox(), "GenericField3RequiredCheckBox");
+        private LiteralControl __BuildControl__control490() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField3EncryptCheckBox() => this.__Init(this.GenericField3EncryptCheckBox = new CheckBox(), "GenericField3EncryptCheckBox");
+        private LiteralControl __BuildControl__control491() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField3HideColumnCheckBox() => this.__Init(this.GenericField3HideColumnCheckBox = new CheckBox(), "GenericField3HideColumnCheckBox");
+        private LiteralControl __BuildControl__control492() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField3FieldType() => this.__Combo(this.GenField3FieldType = new RadComboBox(), "GenField3FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control501() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField3PasswordStrengthPolicy() => this.__Combo(this.GenField3PasswordStrengthPolicy = new RadComboBox(), "GenField3PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField3PasswordGenerator() => this.__Combo(this.GenField3PasswordGenerator = new RadComboBox(), "GenField3PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField3Settings() => this.__Settings(this.PasswordField3Settings = new HtmlGenericControl("div"), "PasswordField3Settings",
+            "Strength Policy: ", this.__BuildControlGenField3PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField3PasswordGenerator());
+        private LiteralControl __BuildControl__control511() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField3Values() => this.__Init(this.SelectField3Values = new TextBox(), "SelectField3Values");
+        private HtmlGenericControl __BuildControlSelectField3Settings() => this.__Settings(this.SelectField3Settings = new HtmlGenericControl("div"), "SelectField3Settings", "Select Values: ", this.__BuildControlSelectField3Values());
+        private LiteralControl __BuildControl__control514() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField3Values() => this.__Init(this.RadioField3Values = new TextBox(), "RadioField3Values");
+        private HtmlGenericControl __BuildControlRadioField3Settings() => this.__Settings(this.RadioField3Settings = new HtmlGenericControl("div"), "RadioField3Settings", "Radio Values: ", this.__BuildControlRadioField3Values());
+        private LiteralControl __BuildControl__control517() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField4CheckBox() => this.__Init(this.GenericField4CheckBox = new CheckBox(), "GenericField4CheckBox");
+        private LiteralControl __BuildControl__control518() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField4Label() {
+            Label @__ctrl = this.__Init(this.GenericField4Label = new Label(), "GenericField4Label");
+            @__ctrl.Text = "Generic Field 4";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control519() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField4Textbox() => this.__Init(this.GenericField4Textbox = new TextBox(), "GenericField4Textbox");
+        private LiteralControl __BuildControl__control520() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField4RequiredCheckBox() => this.__Init(this.GenericField4RequiredCheckBox = new CheckBox(), "GenericField4RequiredCheckBox");
+        private LiteralControl __BuildControl__control521() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField4EncryptCheckBox() => this.__Init(this.GenericField4EncryptCheckBox = new CheckBox(), "GenericField4EncryptCheckBox");
+        private LiteralControl __BuildControl__control522() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField4HideColumnCheckBox() => this.__Init(this.GenericField4HideColumnCheckBox = new CheckBox(), "GenericField4HideColumnCheckBox");
+        private LiteralControl __BuildControl__control523() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField4FieldType() => this.__Combo(this.GenField4FieldType = new RadComboBox(), "GenField4FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control532() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField4PasswordStrengthPolicy() => this.__Combo(this.GenField4PasswordStrengthPolicy = new RadComboBox(), "GenField4PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField4PasswordGenerator() => this.__Combo(this.GenField4PasswordGenerator = new RadComboBox(), "GenField4PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField4Settings() => this.__Settings(this.PasswordField4Settings = new HtmlGenericControl("div"), "PasswordField4Settings",
+            "Strength Policy: ", this.__BuildControlGenField4PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField4PasswordGenerator());
+        private LiteralControl __BuildControl__control542() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField4Values() => this.__Init(this.SelectField4Values = new TextBox(), "SelectField4Values");
+        private HtmlGenericControl __BuildControlSelectField4Settings() => this.__Settings(this.SelectField4Settings = new HtmlGenericControl("div"), "SelectField4Settings", "Select Values: ", this.__BuildControlSelectField4Values());
+        private LiteralControl __BuildControl__control545() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField4Values() => this.__Init(this.RadioField4Values = new TextBox(), "RadioField4Values");
+        private HtmlGenericControl __BuildControlRadioField4Settings() => this.__Settings(this.RadioField4Settings = new HtmlGenericControl("div"), "RadioField4Settings", "Radio Values: ", this.__BuildControlRadioField4Values());
+        private LiteralControl __BuildControl__control548() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField5CheckBox() => this.__Init(this.GenericField5CheckBox = new CheckBox(), "GenericField5CheckBox");
+        private LiteralControl __BuildControl__control549() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField5Label() {
+            Label @__ctrl = this.__Init(this.GenericField5Label = new Label(), "GenericField5Label");
+            @__ctrl.Text = "Generic Field 5";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control550() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField5Textbox() => this.__Init(this.GenericField5Textbox = new TextBox(), "GenericField5Textbox");
+        private LiteralControl __BuildControl__control551() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField5RequiredCheckBox() => this.__Init(this.GenericField5RequiredCheckBox = new CheckBox(), "GenericField5RequiredCheckBox");
+        private LiteralControl __BuildControl__control552() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField5EncryptCheckBox() => this.__Init(this.GenericField5EncryptCheckBox = new CheckBox(), "GenericField5EncryptCheckBox");
+        private LiteralControl __BuildControl__control553() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField5HideColumnCheckBox() => this.__Init(this.GenericField5HideColumnCheckBox = new CheckBox(), "GenericField5HideColumnCheckBox");
+        private LiteralControl __BuildControl__control554() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField5FieldType() => this.__Combo(this.GenField5FieldType = new RadComboBox(), "GenField5FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control563() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField5PasswordStrengthPolicy() => this.__Combo(this.GenField5PasswordStrengthPolicy = new RadComboBox(), "GenField5PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField5PasswordGenerator() => this.__Combo(this.GenField5PasswordGenerator = new RadComboBox(), "GenField5PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField5Settings() => this.__Settings(this.PasswordField5Settings = new HtmlGenericControl("div"), "PasswordField5Settings",
+            "Strength Policy: ", this.__BuildControlGenField5PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField5PasswordGenerator());
+        private LiteralControl __BuildControl__control573() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField5Values() => this.__Init(this.SelectField5Values = new TextBox(), "SelectField5Values");
+        private HtmlGenericControl __BuildControlSelectField5Settings() => this.__Settings(this.SelectField5Settings = new HtmlGenericControl("div"), "SelectField5Settings", "Select Values: ", this.__BuildControlSelectField5Values());
+        private LiteralControl __BuildControl__control576() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField5Values() => this.__Init(this.RadioField5Values = new TextBox(), "RadioField5Values");
+        private HtmlGenericControl __BuildControlRadioField5Settings() => this.__Settings(this.RadioField5Settings = new HtmlGenericControl("div"), "RadioField5Settings", "Radio Values: ", this.__BuildControlRadioField5Values());
+        private LiteralControl __BuildControl__control579() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField6CheckBox() => this.__Init(this.GenericField6CheckBox = new CheckBox(), "GenericField6CheckBox");
+        private LiteralControl __BuildControl__control580() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField6Label() {
+            Label @__ctrl = this.__Init(this.GenericField6Label = new Label(), "GenericField6Label");
+            @__ctrl.Text = "Generic Field 6";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control581() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField6Textbox() => this.__Init(this.GenericField6Textbox = new TextBox(), "GenericField6Textbox");
+        private LiteralControl __BuildControl__control582() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField6RequiredCheckBox() => this.__Init(this.GenericField6RequiredCheckBox = new CheckBox(), "GenericField6RequiredCheckBox");
+        private LiteralControl __BuildControl__control583() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField6EncryptCheckBox() => this.__Init(this.GenericField6EncryptCheckBox = new CheckBox(), "GenericField6EncryptCheckBox");
+        private LiteralControl __BuildControl__control584() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField6HideColumnCheckBox() => this.__Init(this.GenericField6HideColumnCheckBox = new CheckBox(), "GenericField6HideColumnCheckBox");
+        private LiteralControl __BuildControl__control585() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField6FieldType() => this.__Combo(this.GenField6FieldType = new RadComboBox(), "GenField6FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control594() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField6PasswordStrengthPolicy() => this.__Combo(this.GenField6PasswordStrengthPolicy = new RadComboBox(), "GenField6PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField6PasswordGenerator() => this.__Combo(this.GenField6PasswordGenerator = new RadComboBox(), "GenField6PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField6Settings() => this.__Settings(this.PasswordField6Settings = new HtmlGenericControl("div"), "PasswordField6Settings",
+            "Strength Policy: ", this.__BuildControlGenField6PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField6PasswordGenerator());
+        private LiteralControl __BuildControl__control604() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField6Values() => this.__Init(this.SelectField6Values = new TextBox(), "SelectField6Values");
+        private HtmlGenericControl __BuildControlSelectField6Settings() => this.__Settings(this.SelectField6Settings = new HtmlGenericControl("div"), "SelectField6Settings", "Select Values: ", this.__BuildControlSelectField6Values());
+        private LiteralControl __BuildControl__control607() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField6Values() => this.__Init(this.RadioField6Values = new TextBox(), "RadioField6Values");
+        private HtmlGenericControl __BuildControlRadioField6Settings() => this.__Settings(this.RadioField6Settings = new HtmlGenericControl("div"), "RadioField6Settings", "Radio Values: ", this.__BuildControlRadioField6Values());
+        private LiteralControl __BuildControl__control610() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField7CheckBox() => this.__Init(this.GenericField7CheckBox = new CheckBox(), "GenericField7CheckBox");
+        private LiteralControl __BuildControl__control611() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField7Label() {
+            Label @__ctrl = this.__Init(this.GenericField7Label = new Label(), "GenericField7Label");
+            @__ctrl.Text = "Generic Field 7";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control612() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField7Textbox() => this.__Init(this.GenericField7Textbox = new TextBox(), "GenericField7Textbox");
+        private LiteralControl __BuildControl__control613() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField7RequiredCheckBox() => this.__Init(this.GenericField7RequiredCheckBox = new CheckBox(), "GenericField7RequiredCheckBox");
+        private LiteralControl __BuildControl__control614() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField7EncryptCheckBox() => this.__Init(this.GenericField7EncryptCheckBox = new CheckBox(), "GenericField7EncryptCheckBox");
+        private LiteralControl __BuildControl__control615() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField7HideColumnCheckBox() => this.__Init(this.GenericField7HideColumnCheckBox = new CheckBox(), "GenericField7HideColumnCheckBox");
+        private LiteralControl __BuildControl__control616() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField7FieldType() => this.__Combo(this.GenField7FieldType = new RadComboBox(), "GenField7FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control625() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField7PasswordStrengthPolicy() => this.__Combo(this.GenField7PasswordStrengthPolicy = new RadComboBox(), "GenField7PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField7PasswordGenerator() => this.__Combo(this.GenField7PasswordGenerator = new RadComboBox(), "GenField7PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField7Settings() => this.__Settings(this.PasswordField7Settings = new HtmlGenericControl("div"), "PasswordField7Settings",
+            "Strength Policy: ", this.__BuildControlGenField7PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField7PasswordGenerator());
+        private LiteralControl __BuildControl__control635() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField7Values() => this.__Init(this.SelectField7Values = new TextBox(), "SelectField7Values");
+        private HtmlGenericControl __BuildControlSelectField7Settings() => this.__Settings(this.SelectField7Settings = new HtmlGenericControl("div"), "SelectField7Settings", "Select Values: ", this.__BuildControlSelectField7Values());
+        private LiteralControl __BuildControl__control638() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField7Values() => this.__Init(this.RadioField7Values = new TextBox(), "RadioField7Values");
+        private HtmlGenericControl __BuildControlRadioField7Settings() => this.__Settings(this.RadioField7Settings = new HtmlGenericControl("div"), "RadioField7Settings", "Radio Values: ", this.__BuildControlRadioField7Values());
+        private LiteralControl __BuildControl__control641() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField8CheckBox() => this.__Init(this.GenericField8CheckBox = new CheckBox(), "GenericField8CheckBox");
+        private LiteralControl __BuildControl__control642() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField8Label() {
+            Label @__ctrl = this.__Init(this.GenericField8Label = new Label(), "GenericField8Label");
+            @__ctrl.Text = "Generic Field 8";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control643() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField8Textbox() => this.__Init(this.GenericField8Textbox = new TextBox(), "GenericField8Textbox");
+        private LiteralControl __BuildControl__control644() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField8RequiredCheckBox() => this.__Init(this.GenericField8RequiredCheckBox = new CheckBox(), "GenericField8RequiredCheckBox");
+        private LiteralControl __BuildControl__control645() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField8EncryptCheckBox() => this.__Init(this.GenericField8EncryptCheckBox = new CheckBox(), "GenericField8EncryptCheckBox");
+        private LiteralControl __BuildControl__control646() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField8HideColumnCheckBox() => this.__Init(this.GenericField8HideColumnCheckBox = new CheckBox(), "GenericField8HideColumnCheckBox");
+        private LiteralControl __BuildControl__control647() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField8FieldType() => this.__Combo(this.GenField8FieldType = new RadComboBox(), "GenField8FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control656() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField8PasswordStrengthPolicy() => this.__Combo(this.GenField8PasswordStrengthPolicy = new RadComboBox(), "GenField8PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField8PasswordGenerator() => this.__Combo(this.GenField8PasswordGenerator = new RadComboBox(), "GenField8PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField8Settings() => this.__Settings(this.PasswordField8Settings = new HtmlGenericControl("div"), "PasswordField8Settings",
+            "Strength Policy: ", this.__BuildControlGenField8PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField8PasswordGenerator());
+        private LiteralControl __BuildControl__control666() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField8Values() => this.__Init(this.SelectField8Values = new TextBox(), "SelectField8Values");
+        private HtmlGenericControl __BuildControlSelectField8Settings() => this.__Settings(this.SelectField8Settings = new HtmlGenericControl("div"), "SelectField8Settings", "Select Values: ", this.__BuildControlSelectField8Values());
+        private LiteralControl __BuildControl__control669() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField8Values() => this.__Init(this.RadioField8Values = new TextBox(), "RadioField8Values");
+        private HtmlGenericControl __BuildControlRadioField8Settings() => this.__Settings(this.RadioField8Settings = new HtmlGenericControl("div"), "RadioField8Settings", "Radio Values: ", this.__BuildControlRadioField8Values());
+        private LiteralControl __BuildControl__control672() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField9CheckBox() => this.__Init(this.GenericField9CheckBox = new CheckBox(), "GenericField9CheckBox");
+        private LiteralControl __BuildControl__control673() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField9Label() {
+            Label @__ctrl = this.__Init(this.GenericField9Label = new Label(), "GenericField9Label");
+            @__ctrl.Text = "Generic Field 9";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control674() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField9Textbox() => this.__Init(this.GenericField9Textbox = new TextBox(), "GenericField9Textbox");
+        private LiteralControl __BuildControl__control675() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField9RequiredCheckBox() => this.__Init(this.GenericField9RequiredCheckBox = new CheckBox(), "GenericField9RequiredCheckBox");
+        private LiteralControl __BuildControl__control676() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField9EncryptCheckBox() => this.__Init(this.GenericField9EncryptCheckBox = new CheckBox(), "GenericField9EncryptCheckBox");
+        private LiteralControl __BuildControl__control677() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField9HideColumnCheckBox() => this.__Init(this.GenericField9HideColumnCheckBox = new CheckBox(), "GenericField9HideColumnCheckBox");
+        private LiteralControl __BuildControl__control678() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField9FieldType() => this.__Combo(this.GenField9FieldType = new RadComboBox(), "GenField9FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control687() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField9PasswordStrengthPolicy() => this.__Combo(this.GenField9PasswordStrengthPolicy = new RadComboBox(), "GenField9PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField9PasswordGenerator() => this.__Combo(this.GenField9PasswordGenerator = new RadComboBox(), "GenField9PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField9Settings() => this.__Settings(this.PasswordField9Settings = new HtmlGenericControl("div"), "PasswordField9Settings",
+            "Strength Policy: ", this.__BuildControlGenField9PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField9PasswordGenerator());
+        private LiteralControl __BuildControl__control697() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField9Values() => this.__Init(this.SelectField9Values = new TextBox(), "SelectField9Values");
+        private HtmlGenericControl __BuildControlSelectField9Settings() => this.__Settings(this.SelectField9Settings = new HtmlGenericControl("div"), "SelectField9Settings", "Select Values: ", this.__BuildControlSelectField9Values());
+        private LiteralControl __BuildControl__control700() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField9Values() => this.__Init(this.RadioField9Values = new TextBox(), "RadioField9Values");
+        private HtmlGenericControl __BuildControlRadioField9Settings() => this.__Settings(this.RadioField9Settings = new HtmlGenericControl("div"), "RadioField9Settings", "Radio Values: ", this.__BuildControlRadioField9Values());
+        private LiteralControl __BuildControl__control703() => new LiteralControl("</td></tr><tr><td>");
+        private CheckBox __BuildControlGenericField10CheckBox() => this.__Init(this.GenericField10CheckBox = new CheckBox(), "GenericField10CheckBox");
+        private LiteralControl __BuildControl__control704() => new LiteralControl("</td><td>");
+        private Label __BuildControlGenericField10Label() {
+            Label @__ctrl = this.__Init(this.GenericField10Label = new Label(), "GenericField10Label");
+            @__ctrl.Text = "Generic Field 10";
+            return @__ctrl;
+        }
+        private LiteralControl __BuildControl__control705() => new LiteralControl("</td><td>");
+        private TextBox __BuildControlGenericField10Textbox() => this.__Init(this.GenericField10Textbox = new TextBox(), "GenericField10Textbox");
+        private LiteralControl __BuildControl__control706() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField10RequiredCheckBox() => this.__Init(this.GenericField10RequiredCheckBox = new CheckBox(), "GenericField10RequiredCheckBox");
+        private LiteralControl __BuildControl__control707() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField10EncryptCheckBox() => this.__Init(this.GenericField10EncryptCheckBox = new CheckBox(), "GenericField10EncryptCheckBox");
+        private LiteralControl __BuildControl__control708() => new LiteralControl("</td><td>");
+        private CheckBox __BuildControlGenericField10HideColumnCheckBox() => this.__Init(this.GenericField10HideColumnCheckBox = new CheckBox(), "GenericField10HideColumnCheckBox");
+        private LiteralControl __BuildControl__control709() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField10FieldType() => this.__Combo(this.GenField10FieldType = new RadComboBox(), "GenField10FieldType", "Text Field", "Password", "Select List", "Radio Buttons");
+        private LiteralControl __BuildControl__control718() => new LiteralControl("</td><td>");
+        private RadComboBox __BuildControlGenField10PasswordStrengthPolicy() => this.__Combo(this.GenField10PasswordStrengthPolicy = new RadComboBox(), "GenField10PasswordStrengthPolicy", "Default");
+        private RadComboBox __BuildControlGenField10PasswordGenerator() => this.__Combo(this.GenField10PasswordGenerator = new RadComboBox(), "GenField10PasswordGenerator", "Default");
+        private HtmlGenericControl __BuildControlPasswordField10Settings() => this.__Settings(this.PasswordField10Settings = new HtmlGenericControl("div"), "PasswordField10Settings",
+            "Strength Policy: ", this.__BuildControlGenField10PasswordStrengthPolicy(), " Generator: ", this.__BuildControlGenField10PasswordGenerator());
+        private LiteralControl __BuildControl__control728() => new LiteralControl("\r\n");
+        private TextBox __BuildControlSelectField10Values() => this.__Init(this.SelectField10Values = new TextBox(), "SelectField10Values");
+        private HtmlGenericControl __BuildControlSelectField10Settings() => this.__Settings(this.SelectField10Settings = new HtmlGenericControl("div"), "SelectField10Settings", "Select Values: ", this.__BuildControlSelectField10Values());
+        private LiteralControl __BuildControl__control731() => new LiteralControl("\r\n");
+        private TextBox __BuildControlRadioField10Values() => this.__Init(this.RadioField10Values = new TextBox(), "RadioField10Values");
+        private HtmlGenericControl __BuildControlRadioField10Settings() => this.__Settings(this.RadioField10Settings = new HtmlGenericControl("div"), "RadioField10Settings", "Radio Values: ", this.__BuildControlRadioField10Values());
+        private LiteralControl __BuildControl__control734() => new LiteralControl("</td></tr></table>");
+
+        private void __BuildControlTree(passwords_shared_editpasswordlist_aspx @__ctrl) {
+            IParserAccessor @__parser = @__ctrl;
+            @__parser.AddParsedSubObject(new LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head><title>Customize Fields</title></head>\r\n<body>\r\n"));
+            HtmlForm @__form = new HtmlForm();
+            ((IParserAccessor)(@__form)).AddParsedSubObject(this.__BuildControlCustomizeFieldsPage());
+            @__parser.AddParsedSubObject(@__form);
+            @__parser.AddParsedSubObject(new LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+
+        // The hook of Visual Studio's Page Inspector, which is not present here: nothing to record.
+        private void __PageInspector_SetTraceData(object[] detail) {
         }
     }
 }
