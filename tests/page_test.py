@@ -29,11 +29,12 @@ def get(url):
 
 
 def built_order():
-    """The IDs in the order __BuildControlCustomizeFieldsPage() builds them."""
+    """The IDs in the order __BuildControlCustomizeFieldsPage() builds them, and the IDs of every named builder."""
     source = open(BUILDER).read()
     body = source[source.index("__BuildControlCustomizeFieldsPage() {"):]
     body = body[:body.index("return @__ctrl;")]
-    return ["CustomizeFieldsPage"] + [n for n in re.findall(r"this\.__BuildControl(\w+)\(\)", body) if not n.startswith("__control")]
+    named = lambda pattern, text: [n for n in re.findall(pattern, text) if not n.startswith("__control")]
+    return ["CustomizeFieldsPage"] + named(r"this\.__BuildControl(\w+)\(\)", body), set(named(r"private [\w.]+ __BuildControl(\w+)\(\)", source))
 
 
 with socket.socket() as probe:
@@ -48,8 +49,9 @@ try:
     check("the page answers 200", status == 200, str(status))
 
     shown = [i.rsplit("_", 1)[-1] for i in re.findall(r'\bid="([^"]+)"', html)]
+    order, nested = built_order()
     rest = iter(shown)
-    missing = [name for name in built_order() if name not in rest]
+    missing = [name for name in order if name not in rest] + sorted(nested - set(shown))
     check("every control's ID appears in the order the view builds them", not missing, "missing or out of order: %s" % missing[:5])
 
     combos = dict(re.findall(r'<select[^>]*id="[^"]*_(GenField\d+FieldType)"[^>]*>(.*?)</select>', html, re.S))
