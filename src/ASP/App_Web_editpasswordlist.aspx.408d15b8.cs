@@ -17,7 +17,7 @@ namespace ASP {
     public class passwords_shared_editpasswordlist_aspx : global::passwords_shared_editpasswordlist {
 
         public passwords_shared_editpasswordlist_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/editpasswordlist.aspx";
+            this.AppRelativeVirtualPath = "~/passwords/shared/editpasswordlist.aspx";
         }
 
         [DebuggerNonUserCode()]
@@ -302,7 +302,7 @@ namespace ASP {
             // Children are added through IParserAccessor rather than Controls.Add so that each
             // piece goes through the same path the page parser uses, letting the RadPageView
             // decide how literal markup and server controls become its children.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             // The hint image sits between the opening markup and the first field row, so it
             // renders above the standard field grid.
